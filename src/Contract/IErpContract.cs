@@ -137,4 +137,16 @@ namespace SolroNix.Contract
         bool addMessageRemind(MessageMind sms);
         
     }//interface IErpContract
+
+    public interface IErpCallback
+    {
+        [OperationContract(IsOneWay = true)]
+        void Check(DateTime time);
+
+        [OperationContract(IsOneWay = true)]
+        void NotifyRemindInfo(int id, string title, string info);
+
+        [OperationContract(IsOneWay = true)]
+        void NotifyRemoteLogin();
+    }
 }
