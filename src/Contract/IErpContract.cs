@@ -7,7 +7,7 @@ using System.ServiceModel;
 
 namespace SolroNix.Contract
 {
-    [ServiceContractAttribute(SessionMode = SessionMode.Required, CallbackContract = typeof(IErpCallback))]
+    [ServiceContract(SessionMode = SessionMode.Required, CallbackContract = typeof(IErpCallback))]
     public interface IErpContract
     {
         [OperationContract]

@@ -5,7 +5,7 @@ using SolroNix.Util;
 using SolroNix.Model;
 namespace SolroNix.Contract
 {
-    [ServiceContractAttribute(SessionMode = SessionMode.Required, CallbackContract = typeof(IErpExtendCallback))]
+    [ServiceContract(SessionMode = SessionMode.Required, CallbackContract = typeof(IErpExtendCallback))]
     public interface IErpExtendContract
     {
         [OperationContract]

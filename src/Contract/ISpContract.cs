@@ -6,7 +6,7 @@ using SolroNix.Util;
 using SolroNix.Model;
 namespace SolroNix.Contract
 {
-    [ServiceContractAttribute(SessionMode = SessionMode.Required, CallbackContract = typeof(ISpCallback))]
+    [ServiceContract(SessionMode = SessionMode.Required, CallbackContract = typeof(ISpCallback))]
     public interface ISpContract
     {
         [OperationContract]
