@@ -233,19 +233,19 @@ namespace SolroNix.Model
            set { _vipuser_id = value; }
            get { return _vipuser_id; }
         }
-        [DataMember]
         /// <summary>
         /// 微信支付流水号
         /// </summary>
+        [DataMember]
         public string Wechat_payment
         {
             set { _wechat_payment = value; }
             get { return _wechat_payment; }
         }
-        [DataMember]
         /// <summary>
         /// 微信支付，商户Id
         /// </summary>
+        [DataMember]
         public int Wechat_payment_mcid
         {
             set { _wechat_payment_mcid = value; }
